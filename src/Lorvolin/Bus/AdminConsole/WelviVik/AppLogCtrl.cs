@@ -1,0 +1,452 @@
+namespace Lorvolin.Bus.AdminConsole.WelviVik
+{
+    using Ionic.Zip;
+    using Lorvolin.Bus.AdminConsole.WelviVik.SystemAdmin;
+    using System;
+    using System.Diagnostics;
+    using System.IO;
+    using System.Text;
+    using System.Threading;
+
+    /// <summary>
+    /// Appends tab-separated lines to a daily action log. A named mutex serializes writers that
+    /// share the same file, including writers in other processes.
+    /// </summary>
+    public class AppLogCtrl : IDisposable
+    {
+        private bool m_bLogging;
+        private string m_strLogFileName;
+        private Mutex m_LogWriteMutex;
+        private int m_nLocCnt;
+        private bool m_bOutput_I;
+        private bool m_bOutput_V;
+        private bool m_bOutput_E;
+        private bool m_bOutput_W;
+        private bool m_bOutput_C;
+        private bool m_bOutput_D;
+
+        public AppLogCtrl(string strLogFileName, bool enableLogging)
+        {
+            int num = 0;
+            int num2 = 0;
+            string str2 = null;
+            if (string.IsNullOrEmpty(strLogFileName))
+            {
+                DateTime now = DateTime.Now;
+                this.m_strLogFileName = SharedInstance.AppDataPath + @"\Action_" + now.ToString("yyyyMMdd") + ".log";
+            }
+            else
+            {
+                this.m_strLogFileName = strLogFileName;
+            }
+            num = this.m_strLogFileName.LastIndexOf('\\');
+            num2 = this.m_strLogFileName.LastIndexOf('.');
+            if ((0 <= num) && (0 <= num2) && (num < num2))
+            {
+                // The length num2 - num takes the text after the last backslash up to and
+                // including the dot, so "C:\x\Action_20240101.log" gives "Action_20240101.". Every
+                // instance using that file shares this mutex name.
+                str2 = this.m_strLogFileName.Substring(num + 1, num2 - num);
+            }
+            else
+            {
+                // This fixed name is used when the path has no directory or extension, so all such
+                // instances share one mutex.
+                str2 = "ADMINCONSOLE_APPLOG_WRITE_MUTEX";
+            }
+            this.m_bLogging = enableLogging;
+            // Number of Action_ files kept by InitialSettintLog.
+            this.m_nLocCnt = 30;
+            this.m_bOutput_I = true;
+            this.m_bOutput_V = true;
+            this.m_bOutput_E = true;
+            this.m_bOutput_W = true;
+            this.m_bOutput_C = true;
+            // Debug lines are off by default, so WriteOldDebug and the evaluation branch of
+            // WriteOld write nothing until Output_D is set.
+            this.m_bOutput_D = false;
+            this.m_LogWriteMutex = new Mutex(false, str2);
+        }
+
+        private void DisposeLogWriteMutex()
+        {
+            Mutex mutex = this.m_LogWriteMutex;
+            if (mutex != null)
+            {
+                mutex.Dispose();
+            }
+        }
+
+        public bool WriteOld(string strLogText)
+        {
+            string name;
+            string str = "1";
+            // This compares references, not text, so it is true only when EvaluationFlag is the
+            // same interned "1" instance.
+            if (!object.ReferenceEquals(SharedInstance.EvaluationFlag, str))
+            {
+                name = string.Empty;
+                return this.Write(LogLevel.Error, name, name, name, strLogText, name, name, name);
+            }
+            name = string.Empty;
+            return this.Write(LogLevel.Debug, name, name, name, strLogText, name, name, name);
+        }
+
+        public bool WriteOldDebug(string strLogText)
+        {
+            string name = string.Empty;
+            return this.Write(LogLevel.Debug, name, name, name, strLogText, name, name, name);
+        }
+
+        public bool Write(LogLevel level, string strModel, string strIP, string strProcess, string strLogText, string strLogTmp1, string strLogTmp2, string strLogTmp3)
+        {
+            // The filters return true, meaning "not a failure", even though nothing was written.
+            if (SharedInstance.InhibitLog)
+            {
+                return true;
+            }
+            if (!this.m_bLogging)
+            {
+                return true;
+            }
+            if (!this.IsOutputLogLevel(level))
+            {
+                return true;
+            }
+            // The mutex is taken after the filters, so dropped levels cost no cross-process wait.
+            // If another holder died while owning the mutex, this wait throws
+            // AbandonedMutexException before the try block.
+            this.m_LogWriteMutex.WaitOne();
+            bool flag = false;
+            try
+            {
+                StreamWriter writer2;
+                string str2;
+                StringBuilder builder;
+                string strLogFileName = this.m_strLogFileName;
+                // If AppendText throws, nothing needs closing; if a later line throws, writer2 is
+                // never closed.
+                writer2 = File.AppendText(strLogFileName);
+                DateTime now = DateTime.Now;
+                // The date and time go in two tab-separated columns, so every line has ten fields.
+                str2 = now.ToString("yyyy/MM/dd\tHH:mm:ss.ffffff");
+                builder = new StringBuilder();
+                builder.Append(str2);
+                builder.Append("\t");
+                builder.Append(this.LogLevelToString(level));
+                builder.Append("\t");
+                builder.Append(strModel);
+                builder.Append("\t");
+                builder.Append(strIP);
+                builder.Append("\t");
+                builder.Append(strProcess);
+                builder.Append("\t");
+                builder.Append(strLogText);
+                builder.Append("\t");
+                builder.Append(strLogTmp1);
+                builder.Append("\t");
+                builder.Append(strLogTmp2);
+                builder.Append("\t");
+                builder.Append(strLogTmp3);
+                writer2.WriteLine(builder.ToString());
+                writer2.Close();
+                flag = true;
+            }
+            catch (UnauthorizedAccessException exception)
+            {
+                Trace.WriteLine(exception.ToString());
+            }
+            catch (Exception exception2)
+            {
+                flag = false;
+                Trace.WriteLine(exception2.ToString());
+            }
+            finally
+            {
+                // Releasing in finally keeps other writers from blocking forever when the write
+                // fails.
+                this.m_LogWriteMutex.ReleaseMutex();
+            }
+            return flag;
+        }
+
+        private string LogLevelToString(LogLevel level)
+        {
+            string str = string.Empty;
+            switch (level)
+            {
+                case LogLevel.Information:
+                    str = "I";
+                    break;
+
+                case LogLevel.Verbose:
+                    str = "V";
+                    break;
+
+                case LogLevel.Error:
+                    str = "E";
+                    break;
+
+                case LogLevel.Warning:
+                    str = "W";
+                    break;
+
+                case LogLevel.Critical:
+                    str = "C";
+                    break;
+
+                case LogLevel.Debug:
+                    str = "D";
+                    break;
+            }
+            return str;
+        }
+
+        private bool IsOutputLogLevel(LogLevel level)
+        {
+            bool flag = false;
+            switch (level)
+            {
+                case LogLevel.Information:
+                    flag = this.m_bOutput_I;
+                    break;
+
+                case LogLevel.Verbose:
+                    flag = this.m_bOutput_V;
+                    break;
+
+                case LogLevel.Error:
+                    flag = this.m_bOutput_E;
+                    break;
+
+                case LogLevel.Warning:
+                    flag = this.m_bOutput_W;
+                    break;
+
+                case LogLevel.Critical:
+                    flag = this.m_bOutput_C;
+                    break;
+
+                case LogLevel.Debug:
+                    flag = this.m_bOutput_D;
+                    break;
+            }
+            return flag;
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                this.DisposeLogWriteMutex();
+            }
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Deletes the oldest Action_ files beyond LocCnt, then zips each daily log older than
+        /// today. Sorting by name works as date order only because names carry yyyyMMdd.
+        /// </summary>
+        public void InitialSettintLog()
+        {
+            string directoryName = Path.GetDirectoryName(this.m_strLogFileName);
+            if (!Directory.Exists(directoryName))
+            {
+                Directory.CreateDirectory(directoryName);
+            }
+            // This pattern also matches the extensionless zip files made below, so they count
+            // toward LocCnt and are pruned with the logs.
+            string[] files = Directory.GetFiles(directoryName, "Action_*");
+            Array.Sort<string>(files);
+            int length = files.Length;
+            int cnf = this.m_nLocCnt;
+            if (length > cnf)
+            {
+                // With 33 files and LocCnt 30, i runs from 2 down to 0, removing the three oldest
+                // names.
+                for (int i = length - cnf - 1; 0 <= i; i--)
+                {
+                    try
+                    {
+                        File.Delete(files[i]);
+                    }
+                    catch (Exception exception)
+                    {
+                        string empty = string.Empty;
+                        this.Write(LogLevel.Error, empty, empty, "操作ログ出力", "AppLogCtrl::InitialSettintLog()", "過去ファイルの削除", exception.Message, empty);
+                    }
+                }
+            }
+            DateTime now = DateTime.Now;
+            string str = now.ToString("yyyyMMdd");
+            string[] strArray2 = Directory.GetFiles(directoryName, "Action_*.log");
+            for (int index = 0; index < strArray2.Length; index++)
+            {
+                string path = strArray2[index];
+                string str3 = Path.GetFileName(path).Replace("Action_", "");
+                str3 = str3.Replace(".log", "");
+                // Ordinal-style comparison of yyyyMMdd strings works as a date test, and today's
+                // file is never zipped.
+                if (0 < string.Compare(str, str3))
+                {
+                    // The zip is saved under the log path with its extension removed; inside the
+                    // archive the entry is named by the date alone.
+                    string fileNameWithoutExtension = Path.Combine(Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path));
+                    using (ZipFile file = new ZipFile())
+                    {
+                        file.Password = SaCommonDefine.ZipPassActionLog;
+                        file.AddFile(path, str3);
+                        file.Save(fileNameWithoutExtension);
+                    }
+                    try
+                    {
+                        // The log is removed only after the zip has saved; if Save throws, the
+                        // exception leaves this method and the remaining files are not processed.
+                        File.Delete(path);
+                    }
+                    catch (Exception exception2)
+                    {
+                        string empty = string.Empty;
+                        this.Write(LogLevel.Error, empty, empty, "操作ログ出力", "AppLogCtrl::InitialSettintLog()", "過去ファイルの削除", exception2.Message, empty);
+                    }
+                }
+            }
+        }
+
+        public bool EnableLogging
+        {
+            get
+            {
+                return this.m_bLogging;
+            }
+            set
+            {
+                this.m_bLogging = value;
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Applies only at the next InitialSettintLog call. Zero or a negative value makes the
+        /// pruning step delete every Action_ file.
+        /// </summary>
+        public int LocCnt
+        {
+            get
+            {
+                return this.m_nLocCnt;
+            }
+            set
+            {
+                this.m_nLocCnt = value;
+                return;
+            }
+        }
+
+        public string LogFileName
+        {
+            get
+            {
+                return this.m_strLogFileName;
+            }
+            set
+            {
+                this.m_strLogFileName = value;
+                return;
+            }
+        }
+
+        public bool Output_C
+        {
+            get
+            {
+                return this.m_bOutput_C;
+            }
+            set
+            {
+                this.m_bOutput_C = value;
+                return;
+            }
+        }
+
+        public bool Output_D
+        {
+            get
+            {
+                return this.m_bOutput_D;
+            }
+            set
+            {
+                this.m_bOutput_D = value;
+                return;
+            }
+        }
+
+        public bool Output_E
+        {
+            get
+            {
+                return this.m_bOutput_E;
+            }
+            set
+            {
+                this.m_bOutput_E = value;
+                return;
+            }
+        }
+
+        public bool Output_I
+        {
+            get
+            {
+                return this.m_bOutput_I;
+            }
+            set
+            {
+                this.m_bOutput_I = value;
+                return;
+            }
+        }
+
+        public bool Output_V
+        {
+            get
+            {
+                return this.m_bOutput_V;
+            }
+            set
+            {
+                this.m_bOutput_V = value;
+                return;
+            }
+        }
+
+        public bool Output_W
+        {
+            get
+            {
+                return this.m_bOutput_W;
+            }
+            set
+            {
+                this.m_bOutput_W = value;
+                return;
+            }
+        }
+
+        public enum LogLevel
+        {
+            Information,
+            Verbose,
+            Error,
+            Warning,
+            Critical,
+            Debug
+        }
+    }
+}
