@@ -81,9 +81,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
         {
             string name;
             string str = "1";
-            // This compares references, not text, so it is true only when EvaluationFlag is the
-            // same interned "1" instance.
-            if (!object.ReferenceEquals(SharedInstance.EvaluationFlag, str))
+            if (!string.Equals(SharedInstance.EvaluationFlag, str))
             {
                 name = string.Empty;
                 return this.Write(LogLevel.Error, name, name, name, strLogText, name, name, name);

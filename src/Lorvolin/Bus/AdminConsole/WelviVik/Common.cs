@@ -199,6 +199,20 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
     }
 
     /// <summary>
+    /// 対象装置情報格納クラス
+    /// </summary>
+    public class TargetDeviceInfo
+    {
+        /// <summary>
+        /// デフォルトコンストラクタ
+        /// </summary>
+        public TargetDeviceInfo()
+        {
+
+        }
+    }
+
+    /// <summary>
     /// ファームウェアVerUP対象装置情報格納クラス
     /// </summary>
     public class TargetDeviceInfoVersionUp : TargetDeviceInfo

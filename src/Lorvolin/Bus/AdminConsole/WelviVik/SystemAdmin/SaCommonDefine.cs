@@ -3,6 +3,11 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik.SystemAdmin
     public partial class SaCommonDefine
     {
         /// <summary>
+        /// 操作ログ(Action_yyyyMMdd.log)圧縮時のZIPパスワード
+        /// </summary>
+        public const string ZipPassActionLog = "WelviVikActionLog";
+
+        /// <summary>
         /// 文字数の最大値
         /// </summary>
         /// 必要に応じて定義
