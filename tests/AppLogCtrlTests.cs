@@ -116,7 +116,8 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik.Tests
                     using (ZipFile zip = ZipFile.Read(folder.File(zips[i])))
                     {
                         ZipEntry entry = zip.Entries.Single();
-                        Assert.Throws<BadPasswordException>(() => entry.ExtractWithPassword(new MemoryStream(), "wrong"));
+                        // A wrong password fails the check byte, or 1 time in 256 the inflate or CRC.
+                        Assert.ThrowsAny<Exception>(() => entry.ExtractWithPassword(new MemoryStream(), "wrong"));
                         MemoryStream stream = new MemoryStream();
                         entry.ExtractWithPassword(stream, SaCommonDefine.ZipPassActionLog);
                         Assert.Equal("day " + (2 - i) + "\r\n", System.Text.Encoding.UTF8.GetString(stream.ToArray()));
