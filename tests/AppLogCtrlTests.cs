@@ -3,6 +3,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik.Tests
     using System;
     using System.IO;
     using System.Linq;
+    using System.Threading;
     using Ionic.Zip;
     using Lorvolin.Bus.AdminConsole.WelviVik.SystemAdmin;
     using Xunit;
@@ -19,8 +20,12 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik.Tests
         public void Write_AppendsOneLineOfTenTabSeparatedFields()
         {
             using (TestFolder folder = new TestFolder())
-            using (AppLogCtrl log = new AppLogCtrl(folder.File("Action_test.log"), true))
+            using (AppLogCtrl log = new AppLogCtrl(folder.Path + @"\Action_test.log", true))
             {
+                // A writer that ended while holding the log's mutex leaves it abandoned.
+                Thread thread = new Thread(() => new Mutex(false, "Action_test.").WaitOne());
+                thread.Start();
+                thread.Join();
                 Assert.True(log.Write(AppLogCtrl.LogLevel.Warning, "model", "ip", "process", "text", "t1", "t2", "t3"));
 
                 string[] fields = Lines(log.LogFileName).Single().Split('\t');

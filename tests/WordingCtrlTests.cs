@@ -21,13 +21,15 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik.Tests
         {
             using (TestFolder folder = new TestFolder())
             {
-                string path = WriteWording(folder, "Wording.txt", "1\t保存\tSave", "", "2\t閉じる\tSay \"\"hi\"\"\\nand\\tgo", "1\t重複\tDuplicate");
+                string path = WriteWording(folder, "Wording.txt", "1\t保存\tSave", "", "2\t閉じる\tSay \"\"hi\"\"\\nand\\tgo", "1\t重複\tDuplicate", "4\t未訳");
                 WordingCtrl wording = new WordingCtrl();
 
                 Assert.Equal(0, wording.LoadFile(ENG, new[] { path }));
                 Assert.Equal(ENG, wording.Language);
                 Assert.Equal("Save", wording.GetWord(1));
                 Assert.Equal("Say \"hi\"\r\nand\tgo", wording.GetWord(2));
+                // A row without the language column reads as an empty word.
+                Assert.Equal(string.Empty, wording.GetWord(4));
 
                 Assert.Equal(0, wording.SetWord(1, "Store"));
                 string word = null;
@@ -78,9 +80,10 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik.Tests
             using (TestFolder folder = new TestFolder())
             {
                 WordingCtrl wording = new WordingCtrl();
-                Assert.Equal(0, wording.LoadFileWithWordId(ENG, new[] { WriteWording(folder, "Wording.txt", "12\t保存\tSave", "13\t五\t5") }));
+                Assert.Equal(0, wording.LoadFileWithWordId(ENG, new[] { WriteWording(folder, "Wording.txt", "12\t保存\tSave", "13\t五\t5", "14\t未訳") }));
                 Assert.Equal("[12]Save", wording.GetWord(12));
                 Assert.Equal("5", wording.GetWord(13));
+                Assert.Equal("[14]", wording.GetWord(14));
             }
         }
 

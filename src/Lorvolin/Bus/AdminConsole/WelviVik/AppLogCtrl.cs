@@ -112,9 +112,15 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 return true;
             }
             // The mutex is taken after the filters, so dropped levels cost no cross-process wait.
-            // If another holder died while owning the mutex, this wait throws
-            // AbandonedMutexException before the try block.
-            this.m_LogWriteMutex.WaitOne();
+            try
+            {
+                this.m_LogWriteMutex.WaitOne();
+            }
+            catch (AbandonedMutexException)
+            {
+                // Another holder died while owning the mutex; this thread now owns it, so the
+                // write goes on and the finally block below releases it.
+            }
             bool flag = false;
             try
             {
@@ -122,32 +128,34 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 string str2;
                 StringBuilder builder;
                 string strLogFileName = this.m_strLogFileName;
-                // If AppendText throws, nothing needs closing; if a later line throws, writer2 is
-                // never closed.
-                writer2 = File.AppendText(strLogFileName);
-                DateTime now = DateTime.Now;
-                // The date and time go in two tab-separated columns, so every line has ten fields.
-                str2 = now.ToString("yyyy/MM/dd\tHH:mm:ss.ffffff");
-                builder = new StringBuilder();
-                builder.Append(str2);
-                builder.Append("\t");
-                builder.Append(this.LogLevelToString(level));
-                builder.Append("\t");
-                builder.Append(strModel);
-                builder.Append("\t");
-                builder.Append(strIP);
-                builder.Append("\t");
-                builder.Append(strProcess);
-                builder.Append("\t");
-                builder.Append(strLogText);
-                builder.Append("\t");
-                builder.Append(strLogTmp1);
-                builder.Append("\t");
-                builder.Append(strLogTmp2);
-                builder.Append("\t");
-                builder.Append(strLogTmp3);
-                writer2.WriteLine(builder.ToString());
-                writer2.Close();
+                // If AppendText throws, nothing needs closing; if a later line throws, the using
+                // block still closes writer2 before the catch below.
+                using (writer2 = File.AppendText(strLogFileName))
+                {
+                    DateTime now = DateTime.Now;
+                    // The date and time go in two tab-separated columns, so every line has ten fields.
+                    str2 = now.ToString("yyyy/MM/dd\tHH:mm:ss.ffffff");
+                    builder = new StringBuilder();
+                    builder.Append(str2);
+                    builder.Append("\t");
+                    builder.Append(this.LogLevelToString(level));
+                    builder.Append("\t");
+                    builder.Append(strModel);
+                    builder.Append("\t");
+                    builder.Append(strIP);
+                    builder.Append("\t");
+                    builder.Append(strProcess);
+                    builder.Append("\t");
+                    builder.Append(strLogText);
+                    builder.Append("\t");
+                    builder.Append(strLogTmp1);
+                    builder.Append("\t");
+                    builder.Append(strLogTmp2);
+                    builder.Append("\t");
+                    builder.Append(strLogTmp3);
+                    writer2.WriteLine(builder.ToString());
+                    writer2.Close();
+                }
                 flag = true;
             }
             catch (UnauthorizedAccessException exception)

@@ -299,10 +299,10 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             // 0..8 returns false rather than throwing.
             if (nType >= 0 && nType <= 8)
             {
-                // Both bounds are inclusive, so a border value belongs to two adjacent modules:
-                // 3000 passes for type 0 (0..3000) and for type 1 (3000..5000). The last range,
-                // type 8, is 28000..30001.
-                if (nClassBorder[nType] <= nErrClassCode && nClassBorder[nType + 1] >= nErrClassCode)
+                // The lower bound is inclusive and the upper bound exclusive, so a border value
+                // belongs to one module only: 3000 passes for type 1 (3000..4999) but not for
+                // type 0 (0..2999). The last range, type 8, is 28000..30000.
+                if (nClassBorder[nType] <= nErrClassCode && nClassBorder[nType + 1] > nErrClassCode)
                 {
                     return true;
                 }

@@ -3,7 +3,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
     /// <summary>
     /// モジュールタイプ
     /// </summary>
-    /// ReturnValue.IsErrorClass の エラーコード境界テーブルの添字
+    /// ReturnValue.IsErrorClass の エラーコード境界テーブルの添字（範囲は下限を含み、上限を含まない）
     public enum ModuleTypes
     {
         Module0 = 0,    // 0～3000

@@ -39,9 +39,9 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             }
             else
             {
-                // Code 5 is ERR_WORD_NOT_FOUND, but this overload throws it for every non-zero
-                // result, including an empty table (6) or an internal error (1).
-                throw new WordingException(5, nWordId);
+                // The exception carries the eRET code of the failure: a missing id (5), an empty
+                // table (6) or an internal error (1).
+                throw new WordingException(num, nWordId);
             }
             return str;
         }
@@ -312,9 +312,9 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                         this.Clear();
                         break;
                     }
-                    // A row with fewer columns than the language index throws
-                    // IndexOutOfRangeException here, which is not caught.
-                    str = strArray2[index];
+                    // A row with fewer columns than the language index, such as a missing
+                    // translation, gives an empty word, as an empty column does.
+                    str = (index < strArray2.Length) ? strArray2[index] : string.Empty;
                     AdjustWording(ref str);
                     // The first occurrence of an id wins, and later duplicates are only reported
                     // to the debug output.
@@ -441,7 +441,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                             // into the table that was just cleared, and 7 is returned at the end.
                             break;
                         }
-                        str2 = strArray2[index];
+                        str2 = (index < strArray2.Length) ? strArray2[index] : string.Empty;
                         AdjustWording(ref str2);
                         if (flag == this.m_WordTable.ContainsKey(Convert.ToInt32(strArray2[0])))
                         {
