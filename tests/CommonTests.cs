@@ -37,7 +37,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik.Tests
             Assert.True(ReturnValue.IsErrorClass(ModuleTypes.Module8, 29000));
             Assert.True(ReturnValue.IsErrorClass(ModuleTypes.Module8, 30000));
             Assert.False(ReturnValue.IsErrorClass(ModuleTypes.Module8, 27999));
-            Assert.False(ReturnValue.IsErrorClass(ModuleTypes.Module7, 28000));
+            Assert.False(ReturnValue.IsErrorClass(ModuleTypes.Module8, 30001));
             Assert.False(ReturnValue.IsErrorClass((ModuleTypes)9, 30001));
             Assert.False(ReturnValue.IsErrorClass((ModuleTypes)(-1), 0));
         }
