@@ -13,7 +13,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             K_001
         }
 
-		private static unsafe string ConvertToManagedString(at* stdString)
+		private static unsafe string ConvertToManagedString(basic_string* stdString)
 		{
 			sbyte* ptr = (sbyte*)stdString;
 			byte b;

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace std
 {
     [StructLayout(LayoutKind.Sequential, Size = 24)]
-    public struct at
+    public struct basic_string
     {
     }
 }
