@@ -333,7 +333,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             set
             {
                 this.m_bLogging = value;
-                return;
             }
         }
 
@@ -350,7 +349,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             set
             {
                 this.m_nLocCnt = value;
-                return;
             }
         }
 
@@ -363,7 +361,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             set
             {
                 this.m_strLogFileName = value;
-                return;
             }
         }
 
@@ -376,7 +373,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             set
             {
                 this.m_bOutput_C = value;
-                return;
             }
         }
 
@@ -389,7 +385,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             set
             {
                 this.m_bOutput_D = value;
-                return;
             }
         }
 
@@ -402,7 +397,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             set
             {
                 this.m_bOutput_E = value;
-                return;
             }
         }
 
@@ -415,7 +409,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             set
             {
                 this.m_bOutput_I = value;
-                return;
             }
         }
 
@@ -428,7 +421,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             set
             {
                 this.m_bOutput_V = value;
-                return;
             }
         }
 
@@ -441,7 +433,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             set
             {
                 this.m_bOutput_W = value;
-                return;
             }
         }
 

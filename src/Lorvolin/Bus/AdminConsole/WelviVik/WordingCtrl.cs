@@ -157,7 +157,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             this.m_WordTable.Clear();
             // -1 matches LanguageType.UNKNOWN until a load succeeds.
             this.m_nLanguage = -1;
-            return;
         }
 
         protected bool IsValidWordId(string strWordId)
