@@ -39,8 +39,8 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             }
             else
             {
-                // The exception carries the eRET code of the failure: a missing id (5), an empty
-                // table (6) or an internal error (1).
+                // The exception carries the eRET code of the failure: ERR_WORD_NOT_FOUND,
+                // ERR_BEFORE_CALL_LOADFILE_METHOD for an empty table, or ERR.
                 throw new WordingException(num, nWordId);
             }
             return str;
@@ -52,15 +52,15 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             this.m_strLastOsError = string.Empty;
             try
             {
-                // An empty table returns 6 (ERR_BEFORE_CALL_LOADFILE_METHOD) so a caller can tell
-                // "nothing loaded" apart from a missing id (5).
+                // An empty table returns ERR_BEFORE_CALL_LOADFILE_METHOD so a caller can tell
+                // "nothing loaded" apart from a missing id.
                 if (0 == this.m_WordTable.Count)
                 {
-                    return 6;
+                    return (int)eRET.ERR_BEFORE_CALL_LOADFILE_METHOD;
                 }
                 if (!this.m_WordTable.ContainsKey(nWordId))
                 {
-                    return 5;
+                    return (int)eRET.ERR_WORD_NOT_FOUND;
                 }
                 string str = (string)this.m_WordTable[nWordId];
                 // On success the caller's builder is replaced with a new one; on any failure it is
@@ -74,7 +74,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     SharedInstance.AppLog.WriteOld(exception.ToString());
                 }
                 this.m_strLastOsError = exception.Message;
-                num = 1;
+                num = (int)eRET.ERR;
             }
             catch (Exception exception2)
             {
@@ -83,7 +83,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     SharedInstance.AppLog.WriteOld(exception2.ToString());
                 }
                 this.m_strLastOsError = exception2.Message;
-                num = 1;
+                num = (int)eRET.ERR;
             }
             return num;
         }
@@ -155,8 +155,8 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
         {
             this.m_strLastOsError = string.Empty;
             this.m_WordTable.Clear();
-            // -1 matches LanguageType.UNKNOWN until a load succeeds.
-            this.m_nLanguage = -1;
+            // The language stays UNKNOWN until a load succeeds.
+            this.m_nLanguage = (int)LanguageType.UNKNOWN;
         }
 
         protected bool IsValidWordId(string strWordId)
@@ -167,7 +167,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             }
             // Nine digits always fit in an int, so a string this short overflows only through a
             // sign or spaces; longer ids are rejected outright.
-            if (9 < strWordId.Length)
+            if ((int)MaxSize.MaxWordIdLen < strWordId.Length)
             {
                 return false;
             }
@@ -202,7 +202,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
         {
             if (null == pstrFiles)
             {
-                return 2;
+                return (int)eRET.ErrBadParm;
             }
             for (int num2 = 0; num2 < pstrFiles.Length; num2++)
             {
@@ -239,7 +239,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 }
                 char[] separator = new char[] { '\t' };
                 // An empty file makes ReadLine return null, and Split then throws; that is caught
-                // and reported as 4 (ERR_FILE).
+                // and reported as ERR_FILE.
                 strArray2 = reader.ReadLine().Split(separator);
                 // The search starts at 1 because column 0 holds the word id.
                 int num3 = 1;
@@ -249,9 +249,8 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 }
                 if (num3 == strArray2.Length)
                 {
-                    // The finally block still closes the file on this early return; 3 is
-                    // ERR_BAD_PARAM_LANG.
-                    return 3;
+                    // The finally block still closes the file on this early return.
+                    return (int)eRET.ERR_BAD_PARAM_LANG;
                 }
                 index = num3;
                 while (0 <= reader.Peek())
@@ -267,7 +266,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     SharedInstance.AppLog.WriteOld(exception.ToString());
                 }
                 this.m_strLastOsError = exception.Message;
-                num = 4;
+                num = (int)eRET.ERR_FILE;
             }
             catch (Exception exception2)
             {
@@ -276,7 +275,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     SharedInstance.AppLog.WriteOld(exception2.ToString());
                 }
                 this.m_strLastOsError = exception2.Message;
-                num = 4;
+                num = (int)eRET.ERR_FILE;
             }
             finally
             {
@@ -306,8 +305,8 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     if (flag != this.IsValidWordId(strArray2[0]))
                     {
                         // A single bad id throws away the whole table, including words from files
-                        // loaded earlier, and returns 7.
-                        num = 7;
+                        // loaded earlier, and returns ERR_INVALID_FORMAT_WORD_ID.
+                        num = (int)eRET.ERR_INVALID_FORMAT_WORD_ID;
                         this.Clear();
                         break;
                     }
@@ -350,7 +349,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             List<string> list = new List<string>();
             if (null == pstrFiles)
             {
-                return 2;
+                return (int)eRET.ErrBadParm;
             }
             int num4 = 0;
             string[] strArray3 = pstrFiles;
@@ -382,7 +381,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     {
                         // A missing language column stops the loop and skips the remaining files,
                         // while the words from earlier files are kept.
-                        return 3;
+                        return (int)eRET.ERR_BAD_PARAM_LANG;
                     }
                     index = num6;
                     while (0 <= reader.Peek())
@@ -398,7 +397,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                         SharedInstance.AppLog.WriteOld(exception.ToString());
                     }
                     this.m_strLastOsError = exception.Message;
-                    num2 = 4;
+                    num2 = (int)eRET.ERR_FILE;
                 }
                 catch (Exception exception2)
                 {
@@ -407,7 +406,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                         SharedInstance.AppLog.WriteOld(exception2.ToString());
                     }
                     this.m_strLastOsError = exception2.Message;
-                    num2 = 4;
+                    num2 = (int)eRET.ERR_FILE;
                 }
                 finally
                 {
@@ -435,9 +434,10 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                         if (flag != this.IsValidWordId(strArray2[0]))
                         {
                             this.Clear();
-                            num4 = 7;
+                            num4 = (int)eRET.ERR_INVALID_FORMAT_WORD_ID;
                             // The break leaves only this file's rows; the next file still loads
-                            // into the table that was just cleared, and 7 is returned at the end.
+                            // into the table that was just cleared, and this code is returned at
+                            // the end.
                             break;
                         }
                         str2 = (index < strArray2.Length) ? strArray2[index] : string.Empty;
@@ -481,11 +481,11 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             {
                 if (0 == this.m_WordTable.Count)
                 {
-                    return 6;
+                    return (int)eRET.ERR_BEFORE_CALL_LOADFILE_METHOD;
                 }
                 if (!this.m_WordTable.ContainsKey(nWordId))
                 {
-                    return 5;
+                    return (int)eRET.ERR_WORD_NOT_FOUND;
                 }
                 // Only an id that is already present can be replaced; this never adds a new id.
                 this.m_WordTable[nWordId] = pstrWord;
@@ -497,7 +497,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     SharedInstance.AppLog.WriteOld(exception.ToString());
                 }
                 this.m_strLastOsError = exception.Message;
-                num = 1;
+                num = (int)eRET.ERR;
             }
             catch (Exception exception2)
             {
@@ -506,7 +506,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     SharedInstance.AppLog.WriteOld(exception2.ToString());
                 }
                 this.m_strLastOsError = exception2.Message;
-                num = 1;
+                num = (int)eRET.ERR;
             }
             return num;
         }
@@ -558,7 +558,8 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
         }
 
         /// <summary>
-        /// Values are positional, and the literal codes returned above (1 to 7) rely on this order.
+        /// Values are positional; the methods above return them as ints, so callers rely on this
+        /// order.
         /// </summary>
         public enum eRET
         {
