@@ -217,7 +217,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
 
         public int LoadFile(int nLanguage, string pstrPathFile)
         {
-            bool flag = true;
             FileStream stream = null;
             StreamReader reader = null;
             int num = 0;
@@ -237,10 +236,9 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 {
                     reader = new StreamReader(stream, Encoding.Unicode);
                 }
-                char[] separator = new char[] { '\t' };
                 // An empty file makes ReadLine return null, and Split then throws; that is caught
                 // and reported as ERR_FILE.
-                strArray2 = reader.ReadLine().Split(separator);
+                strArray2 = reader.ReadLine().Split('\t');
                 // The search starts at 1 because column 0 holds the word id.
                 int num3 = 1;
                 while ((num3 < strArray2.Length) && (0 != string.Compare(this.m_HdrLangArry[nLanguage], strArray2[num3])))
@@ -296,13 +294,12 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             str = null;
             for (int num4 = 0; num4 < count; num4++)
             {
-                char[] chArray2 = new char[] { '\t' };
-                strArray2 = strArray[num4].Split(chArray2);
+                strArray2 = strArray[num4].Split('\t');
                 // Rows with an empty first column, such as blank lines, are skipped rather than
                 // treated as errors.
-                if (flag != string.IsNullOrEmpty(strArray2[0]))
+                if (!string.IsNullOrEmpty(strArray2[0]))
                 {
-                    if (flag != this.IsValidWordId(strArray2[0]))
+                    if (!this.IsValidWordId(strArray2[0]))
                     {
                         // A single bad id throws away the whole table, including words from files
                         // loaded earlier, and returns ERR_INVALID_FORMAT_WORD_ID.
@@ -316,7 +313,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     AdjustWording(ref str);
                     // The first occurrence of an id wins, and later duplicates are only reported
                     // to the debug output.
-                    if (flag == this.m_WordTable.ContainsKey(Convert.ToInt32(strArray2[0])))
+                    if (this.m_WordTable.ContainsKey(Convert.ToInt32(strArray2[0])))
                     {
                         Debug.WriteLine(string.Format("Duplicated word id: {0}", strArray2[0]));
                     }
@@ -338,7 +335,6 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
         /// </summary>
         public int LoadFileWithWordId(int nLanguage, string[] pstrFiles)
         {
-            bool flag = true;
             FileStream stream = null;
             StreamReader reader = null;
             int num2 = 0;
@@ -352,10 +348,9 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 return (int)eRET.ErrBadParm;
             }
             int num4 = 0;
-            string[] strArray3 = pstrFiles;
-            for (int num5 = 0; num5 < strArray3.Length; num5++)
+            for (int num5 = 0; num5 < pstrFiles.Length; num5++)
             {
-                str = strArray3[num5];
+                str = pstrFiles[num5];
                 stream = null;
                 reader = null;
                 num2 = 0;
@@ -370,8 +365,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     {
                         reader = new StreamReader(stream, Encoding.Unicode);
                     }
-                    char[] separator = new char[] { '\t' };
-                    strArray2 = reader.ReadLine().Split(separator);
+                    strArray2 = reader.ReadLine().Split('\t');
                     int num6 = 1;
                     while ((num6 < strArray2.Length) && (0 != string.Compare(this.m_HdrLangArry[nLanguage], strArray2[num6])))
                     {
@@ -427,11 +421,10 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 string str2 = null;
                 for (int num8 = 0; num8 < num7; num8++)
                 {
-                    char[] chArray2 = new char[] { '\t' };
-                    strArray2 = strArray[num8].Split(chArray2);
-                    if (flag != string.IsNullOrEmpty(strArray2[0]))
+                    strArray2 = strArray[num8].Split('\t');
+                    if (!string.IsNullOrEmpty(strArray2[0]))
                     {
-                        if (flag != this.IsValidWordId(strArray2[0]))
+                        if (!this.IsValidWordId(strArray2[0]))
                         {
                             this.Clear();
                             num4 = (int)eRET.ERR_INVALID_FORMAT_WORD_ID;
@@ -442,7 +435,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                         }
                         str2 = (index < strArray2.Length) ? strArray2[index] : string.Empty;
                         AdjustWording(ref str2);
-                        if (flag == this.m_WordTable.ContainsKey(Convert.ToInt32(strArray2[0])))
+                        if (this.m_WordTable.ContainsKey(Convert.ToInt32(strArray2[0])))
                         {
                             Debug.WriteLine(string.Format("Duplicated word id: {0}", strArray2[0]));
                         }
