@@ -30,25 +30,25 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
 
         public string GetWord(int nWordId)
         {
-            string str;
+            string strWord;
             StringBuilder builder = null;
-            int num = this.GetWord(nWordId, ref builder);
-            if (0 == num)
+            int nRet = this.GetWord(nWordId, ref builder);
+            if (0 == nRet)
             {
-                str = builder.ToString();
+                strWord = builder.ToString();
             }
             else
             {
                 // The exception carries the eRET code of the failure: ERR_WORD_NOT_FOUND,
                 // ERR_BEFORE_CALL_LOADFILE_METHOD for an empty table, or ERR.
-                throw new WordingException(num, nWordId);
+                throw new WordingException(nRet, nWordId);
             }
-            return str;
+            return strWord;
         }
 
         public int GetWord(int nWordId, ref StringBuilder pstrWord)
         {
-            int num = 0;
+            int nRet = 0;
             this.m_strLastOsError = string.Empty;
             try
             {
@@ -62,10 +62,10 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 {
                     return (int)eRET.ERR_WORD_NOT_FOUND;
                 }
-                string str = (string)this.m_WordTable[nWordId];
+                string strWord = (string)this.m_WordTable[nWordId];
                 // On success the caller's builder is replaced with a new one; on any failure it is
                 // left as it was.
-                pstrWord = new StringBuilder(str);
+                pstrWord = new StringBuilder(strWord);
             }
             catch (ArgumentOutOfRangeException exception)
             {
@@ -74,27 +74,27 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     SharedInstance.AppLog.WriteOld(exception.ToString());
                 }
                 this.m_strLastOsError = exception.Message;
-                num = (int)eRET.ERR;
+                nRet = (int)eRET.ERR;
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
                 if (null != SharedInstance.AppLog)
                 {
-                    SharedInstance.AppLog.WriteOld(exception2.ToString());
+                    SharedInstance.AppLog.WriteOld(exception.ToString());
                 }
-                this.m_strLastOsError = exception2.Message;
-                num = (int)eRET.ERR;
+                this.m_strLastOsError = exception.Message;
+                nRet = (int)eRET.ERR;
             }
-            return num;
+            return nRet;
         }
 
         public int GetWord(int nWordId, ref string pstrWord)
         {
             StringBuilder builder = null;
-            int num = this.GetWord(nWordId, ref builder);
-            if (0 != num)
+            int nRet = this.GetWord(nWordId, ref builder);
+            if (0 != nRet)
             {
-                return num;
+                return nRet;
             }
             pstrWord = builder.ToString();
             return 0;
@@ -110,43 +110,43 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             if (!string.IsNullOrEmpty(strWord))
             {
                 StringBuilder builder = new StringBuilder();
-                int num = 0;
-                int num2 = 1;
+                int index = 0;
+                int nextIndex = 1;
                 do
                 {
-                    // Checking num2 first keeps the lookahead inside the string when the last
-                    // character is being handled.
-                    if ((num2 < strWord.Length) && ('"' == strWord[num]) && ('"' == strWord[num2]))
+                    // Checking nextIndex first keeps the lookahead inside the string when the
+                    // last character is being handled.
+                    if ((nextIndex < strWord.Length) && ('"' == strWord[index]) && ('"' == strWord[nextIndex]))
                     {
                         builder.Append("\"");
                         // Advancing here and again at the loop end skips both characters of the
                         // pair.
-                        num++;
-                        num2++;
+                        index++;
+                        nextIndex++;
                     }
-                    else if ('"' != strWord[num])
+                    else if ('"' != strWord[index])
                     {
-                        if ((num2 < strWord.Length) && ('\\' == strWord[num]) && ('n' == strWord[num2]))
+                        if ((nextIndex < strWord.Length) && ('\\' == strWord[index]) && ('n' == strWord[nextIndex]))
                         {
                             builder.Append("\r\n");
-                            num++;
-                            num2++;
+                            index++;
+                            nextIndex++;
                         }
-                        else if ((num2 < strWord.Length) && ('\\' == strWord[num]) && ('t' == strWord[num2]))
+                        else if ((nextIndex < strWord.Length) && ('\\' == strWord[index]) && ('t' == strWord[nextIndex]))
                         {
                             builder.Append("\t");
-                            num++;
-                            num2++;
+                            index++;
+                            nextIndex++;
                         }
                         else
                         {
-                            builder.Append(strWord[num]);
+                            builder.Append(strWord[index]);
                         }
                     }
-                    num++;
-                    num2++;
+                    index++;
+                    nextIndex++;
                 }
-                while (num < strWord.Length);
+                while (index < strWord.Length);
                 strWord = builder.ToString();
             }
         }
@@ -171,26 +171,26 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             {
                 return false;
             }
-            int num = -1;
+            int nWordId = -1;
             try
             {
-                num = Convert.ToInt32(strWordId);
+                nWordId = Convert.ToInt32(strWordId);
             }
             catch (ArgumentNullException exception)
             {
                 this.m_strLastOsError = exception.Message;
             }
-            catch (FormatException exception2)
+            catch (FormatException exception)
             {
-                this.m_strLastOsError = exception2.Message;
+                this.m_strLastOsError = exception.Message;
             }
-            catch (OverflowException exception3)
+            catch (OverflowException exception)
             {
-                this.m_strLastOsError = exception3.Message;
+                this.m_strLastOsError = exception.Message;
             }
-            // Zero, negative or unparsable ids all count as invalid because num stays at or below
-            // zero.
-            return 0 < num;
+            // Zero, negative or unparsable ids all count as invalid because nWordId stays at or
+            // below zero.
+            return 0 < nWordId;
         }
 
         /// <summary>
@@ -204,12 +204,12 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             {
                 return (int)eRET.ErrBadParm;
             }
-            for (int num2 = 0; num2 < pstrFiles.Length; num2++)
+            for (int i = 0; i < pstrFiles.Length; i++)
             {
-                int num = this.LoadFile(nLanguage, pstrFiles[num2]);
-                if (0 != num)
+                int nRet = this.LoadFile(nLanguage, pstrFiles[i]);
+                if (0 != nRet)
                 {
-                    return num;
+                    return nRet;
                 }
             }
             return 0;
@@ -219,11 +219,11 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
         {
             FileStream stream = null;
             StreamReader reader = null;
-            int num = 0;
-            int index = -1;
-            string[] strArray = null;
-            string[] strArray2 = null;
-            string str = null;
+            int nRet = 0;
+            int langColumn = -1;
+            string[] lines = null;
+            string[] columns = null;
+            string strWord = null;
             List<string> list = new List<string>();
             try
             {
@@ -238,24 +238,24 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 }
                 // An empty file makes ReadLine return null, and Split then throws; that is caught
                 // and reported as ERR_FILE.
-                strArray2 = reader.ReadLine().Split('\t');
+                columns = reader.ReadLine().Split('\t');
                 // The search starts at 1 because column 0 holds the word id.
-                int num3 = 1;
-                while ((num3 < strArray2.Length) && (0 != string.Compare(this.m_HdrLangArry[nLanguage], strArray2[num3])))
+                int column = 1;
+                while ((column < columns.Length) && (0 != string.Compare(this.m_HdrLangArry[nLanguage], columns[column])))
                 {
-                    num3++;
+                    column++;
                 }
-                if (num3 == strArray2.Length)
+                if (column == columns.Length)
                 {
                     // The finally block still closes the file on this early return.
                     return (int)eRET.ERR_BAD_PARAM_LANG;
                 }
-                index = num3;
+                langColumn = column;
                 while (0 <= reader.Peek())
                 {
                     list.Add(reader.ReadLine());
                 }
-                strArray = list.ToArray();
+                lines = list.ToArray();
             }
             catch (ArgumentOutOfRangeException exception)
             {
@@ -264,16 +264,16 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     SharedInstance.AppLog.WriteOld(exception.ToString());
                 }
                 this.m_strLastOsError = exception.Message;
-                num = (int)eRET.ERR_FILE;
+                nRet = (int)eRET.ERR_FILE;
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
                 if (null != SharedInstance.AppLog)
                 {
-                    SharedInstance.AppLog.WriteOld(exception2.ToString());
+                    SharedInstance.AppLog.WriteOld(exception.ToString());
                 }
-                this.m_strLastOsError = exception2.Message;
-                num = (int)eRET.ERR_FILE;
+                this.m_strLastOsError = exception.Message;
+                nRet = (int)eRET.ERR_FILE;
             }
             finally
             {
@@ -286,47 +286,47 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     stream.Close();
                 }
             }
-            if (0 != num)
+            if (0 != nRet)
             {
-                return num;
+                return nRet;
             }
-            int count = strArray.Length;
-            str = null;
-            for (int num4 = 0; num4 < count; num4++)
+            int count = lines.Length;
+            strWord = null;
+            for (int row = 0; row < count; row++)
             {
-                strArray2 = strArray[num4].Split('\t');
+                columns = lines[row].Split('\t');
                 // Rows with an empty first column, such as blank lines, are skipped rather than
                 // treated as errors.
-                if (!string.IsNullOrEmpty(strArray2[0]))
+                if (!string.IsNullOrEmpty(columns[0]))
                 {
-                    if (!this.IsValidWordId(strArray2[0]))
+                    if (!this.IsValidWordId(columns[0]))
                     {
                         // A single bad id throws away the whole table, including words from files
                         // loaded earlier, and returns ERR_INVALID_FORMAT_WORD_ID.
-                        num = (int)eRET.ERR_INVALID_FORMAT_WORD_ID;
+                        nRet = (int)eRET.ERR_INVALID_FORMAT_WORD_ID;
                         this.Clear();
                         break;
                     }
                     // A row with fewer columns than the language index, such as a missing
                     // translation, gives an empty word, as an empty column does.
-                    str = (index < strArray2.Length) ? strArray2[index] : string.Empty;
-                    AdjustWording(ref str);
+                    strWord = (langColumn < columns.Length) ? columns[langColumn] : string.Empty;
+                    AdjustWording(ref strWord);
                     // The first occurrence of an id wins, and later duplicates are only reported
                     // to the debug output.
-                    if (this.m_WordTable.ContainsKey(Convert.ToInt32(strArray2[0])))
+                    if (this.m_WordTable.ContainsKey(Convert.ToInt32(columns[0])))
                     {
-                        Debug.WriteLine(string.Format("Duplicated word id: {0}", strArray2[0]));
+                        Debug.WriteLine(string.Format("Duplicated word id: {0}", columns[0]));
                     }
                     else
                     {
-                        this.m_WordTable.Add(Convert.ToInt32(strArray2[0]), str);
+                        this.m_WordTable.Add(Convert.ToInt32(columns[0]), strWord);
                     }
                 }
             }
             // This is set even after a bad-id failure, so Language can name a language while the
             // table is empty.
             this.m_nLanguage = nLanguage;
-            return num;
+            return nRet;
         }
 
         /// <summary>
@@ -337,52 +337,52 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
         {
             FileStream stream = null;
             StreamReader reader = null;
-            int num2 = 0;
-            int index = -1;
-            string[] strArray = null;
-            string[] strArray2 = null;
-            string str = null;
+            int nFileRet = 0;
+            int langColumn = -1;
+            string[] lines = null;
+            string[] columns = null;
+            string strPathFile = null;
             List<string> list = new List<string>();
             if (null == pstrFiles)
             {
                 return (int)eRET.ErrBadParm;
             }
-            int num4 = 0;
-            for (int num5 = 0; num5 < pstrFiles.Length; num5++)
+            int nRet = 0;
+            for (int i = 0; i < pstrFiles.Length; i++)
             {
-                str = pstrFiles[num5];
+                strPathFile = pstrFiles[i];
                 stream = null;
                 reader = null;
-                num2 = 0;
-                index = -1;
-                strArray = null;
+                nFileRet = 0;
+                langColumn = -1;
+                lines = null;
                 list = new List<string>();
                 try
                 {
-                    stream = new FileStream(str, FileMode.Open, FileAccess.Read);
+                    stream = new FileStream(strPathFile, FileMode.Open, FileAccess.Read);
                     reader = new StreamReader(stream);
                     if (Encoding.Unicode != reader.CurrentEncoding)
                     {
                         reader = new StreamReader(stream, Encoding.Unicode);
                     }
-                    strArray2 = reader.ReadLine().Split('\t');
-                    int num6 = 1;
-                    while ((num6 < strArray2.Length) && (0 != string.Compare(this.m_HdrLangArry[nLanguage], strArray2[num6])))
+                    columns = reader.ReadLine().Split('\t');
+                    int column = 1;
+                    while ((column < columns.Length) && (0 != string.Compare(this.m_HdrLangArry[nLanguage], columns[column])))
                     {
-                        num6++;
+                        column++;
                     }
-                    if (num6 == strArray2.Length)
+                    if (column == columns.Length)
                     {
                         // A missing language column stops the loop and skips the remaining files,
                         // while the words from earlier files are kept.
                         return (int)eRET.ERR_BAD_PARAM_LANG;
                     }
-                    index = num6;
+                    langColumn = column;
                     while (0 <= reader.Peek())
                     {
                         list.Add(reader.ReadLine());
                     }
-                    strArray = list.ToArray();
+                    lines = list.ToArray();
                 }
                 catch (ArgumentOutOfRangeException exception)
                 {
@@ -391,16 +391,16 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                         SharedInstance.AppLog.WriteOld(exception.ToString());
                     }
                     this.m_strLastOsError = exception.Message;
-                    num2 = (int)eRET.ERR_FILE;
+                    nFileRet = (int)eRET.ERR_FILE;
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
                     if (null != SharedInstance.AppLog)
                     {
-                        SharedInstance.AppLog.WriteOld(exception2.ToString());
+                        SharedInstance.AppLog.WriteOld(exception.ToString());
                     }
-                    this.m_strLastOsError = exception2.Message;
-                    num2 = (int)eRET.ERR_FILE;
+                    this.m_strLastOsError = exception.Message;
+                    nFileRet = (int)eRET.ERR_FILE;
                 }
                 finally
                 {
@@ -413,62 +413,62 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                         stream.Close();
                     }
                 }
-                if (0 != num2)
+                if (0 != nFileRet)
                 {
-                    return num2;
+                    return nFileRet;
                 }
-                int num7 = strArray.Length;
-                string str2 = null;
-                for (int num8 = 0; num8 < num7; num8++)
+                int count = lines.Length;
+                string strWord = null;
+                for (int row = 0; row < count; row++)
                 {
-                    strArray2 = strArray[num8].Split('\t');
-                    if (!string.IsNullOrEmpty(strArray2[0]))
+                    columns = lines[row].Split('\t');
+                    if (!string.IsNullOrEmpty(columns[0]))
                     {
-                        if (!this.IsValidWordId(strArray2[0]))
+                        if (!this.IsValidWordId(columns[0]))
                         {
                             this.Clear();
-                            num4 = (int)eRET.ERR_INVALID_FORMAT_WORD_ID;
+                            nRet = (int)eRET.ERR_INVALID_FORMAT_WORD_ID;
                             // The break leaves only this file's rows; the next file still loads
                             // into the table that was just cleared, and this code is returned at
                             // the end.
                             break;
                         }
-                        str2 = (index < strArray2.Length) ? strArray2[index] : string.Empty;
-                        AdjustWording(ref str2);
-                        if (this.m_WordTable.ContainsKey(Convert.ToInt32(strArray2[0])))
+                        strWord = (langColumn < columns.Length) ? columns[langColumn] : string.Empty;
+                        AdjustWording(ref strWord);
+                        if (this.m_WordTable.ContainsKey(Convert.ToInt32(columns[0])))
                         {
-                            Debug.WriteLine(string.Format("Duplicated word id: {0}", strArray2[0]));
+                            Debug.WriteLine(string.Format("Duplicated word id: {0}", columns[0]));
                         }
                         else
                         {
                             if (this.m_WordTable != null)
                             {
                                 int result = 0;
-                                int.TryParse(str2, out result);
+                                int.TryParse(strWord, out result);
                                 // TryParse leaves result at 0 on failure, so any text that is not
                                 // a number, or is "0", gets the id prefix.
                                 if (0 == result)
                                 {
                                     StringBuilder builder = new StringBuilder();
                                     builder.Append("[");
-                                    builder.Append(strArray2[0]);
+                                    builder.Append(columns[0]);
                                     builder.Append("]");
-                                    builder.Append(str2);
-                                    str2 = builder.ToString();
+                                    builder.Append(strWord);
+                                    strWord = builder.ToString();
                                 }
                             }
-                            this.m_WordTable.Add(Convert.ToInt32(strArray2[0]), str2);
+                            this.m_WordTable.Add(Convert.ToInt32(columns[0]), strWord);
                         }
                     }
                 }
                 this.m_nLanguage = nLanguage;
             }
-            return num4;
+            return nRet;
         }
 
         public int SetWord(int nWordId, string pstrWord)
         {
-            int num = 0;
+            int nRet = 0;
             this.m_strLastOsError = string.Empty;
             try
             {
@@ -490,18 +490,18 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     SharedInstance.AppLog.WriteOld(exception.ToString());
                 }
                 this.m_strLastOsError = exception.Message;
-                num = (int)eRET.ERR;
+                nRet = (int)eRET.ERR;
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
                 if (null != SharedInstance.AppLog)
                 {
-                    SharedInstance.AppLog.WriteOld(exception2.ToString());
+                    SharedInstance.AppLog.WriteOld(exception.ToString());
                 }
-                this.m_strLastOsError = exception2.Message;
-                num = (int)eRET.ERR;
+                this.m_strLastOsError = exception.Message;
+                nRet = (int)eRET.ERR;
             }
-            return num;
+            return nRet;
         }
 
         public int Language
