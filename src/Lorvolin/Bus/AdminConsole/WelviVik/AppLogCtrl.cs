@@ -32,8 +32,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             string str2 = null;
             if (string.IsNullOrEmpty(strLogFileName))
             {
-                DateTime now = DateTime.Now;
-                this.m_strLogFileName = SharedInstance.AppDataPath + @"\Action_" + now.ToString("yyyyMMdd") + ".log";
+                this.m_strLogFileName = SharedInstance.AppDataPath + @"\Action_" + DateTime.Now.ToString("yyyyMMdd") + ".log";
             }
             else
             {
@@ -79,21 +78,18 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
 
         public bool WriteOld(string strLogText)
         {
-            string name;
-            string str = "1";
-            if (!string.Equals(SharedInstance.EvaluationFlag, str))
+            string empty = string.Empty;
+            if (!string.Equals(SharedInstance.EvaluationFlag, "1"))
             {
-                name = string.Empty;
-                return this.Write(LogLevel.Error, name, name, name, strLogText, name, name, name);
+                return this.Write(LogLevel.Error, empty, empty, empty, strLogText, empty, empty, empty);
             }
-            name = string.Empty;
-            return this.Write(LogLevel.Debug, name, name, name, strLogText, name, name, name);
+            return this.Write(LogLevel.Debug, empty, empty, empty, strLogText, empty, empty, empty);
         }
 
         public bool WriteOldDebug(string strLogText)
         {
-            string name = string.Empty;
-            return this.Write(LogLevel.Debug, name, name, name, strLogText, name, name, name);
+            string empty = string.Empty;
+            return this.Write(LogLevel.Debug, empty, empty, empty, strLogText, empty, empty, empty);
         }
 
         public bool Write(LogLevel level, string strModel, string strIP, string strProcess, string strLogText, string strLogTmp1, string strLogTmp2, string strLogTmp3)
@@ -124,19 +120,13 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             bool flag = false;
             try
             {
-                StreamWriter writer2;
-                string str2;
-                StringBuilder builder;
-                string strLogFileName = this.m_strLogFileName;
                 // If AppendText throws, nothing needs closing; if a later line throws, the using
-                // block still closes writer2 before the catch below.
-                using (writer2 = File.AppendText(strLogFileName))
+                // block still closes the writer before the catch below.
+                using (StreamWriter writer = File.AppendText(this.m_strLogFileName))
                 {
-                    DateTime now = DateTime.Now;
+                    StringBuilder builder = new StringBuilder();
                     // The date and time go in two tab-separated columns, so every line has ten fields.
-                    str2 = now.ToString("yyyy/MM/dd\tHH:mm:ss.ffffff");
-                    builder = new StringBuilder();
-                    builder.Append(str2);
+                    builder.Append(DateTime.Now.ToString("yyyy/MM/dd\tHH:mm:ss.ffffff"));
                     builder.Append("\t");
                     builder.Append(this.LogLevelToString(level));
                     builder.Append("\t");
@@ -153,8 +143,8 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     builder.Append(strLogTmp2);
                     builder.Append("\t");
                     builder.Append(strLogTmp3);
-                    writer2.WriteLine(builder.ToString());
-                    writer2.Close();
+                    writer.WriteLine(builder.ToString());
+                    writer.Close();
                 }
                 flag = true;
             }
@@ -270,12 +260,11 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             string[] files = Directory.GetFiles(directoryName, "Action_*");
             Array.Sort<string>(files);
             int length = files.Length;
-            int cnf = this.m_nLocCnt;
-            if (length > cnf)
+            if (length > this.m_nLocCnt)
             {
                 // With 33 files and LocCnt 30, i runs from 2 down to 0, removing the three oldest
                 // names.
-                for (int i = length - cnf - 1; 0 <= i; i--)
+                for (int i = length - this.m_nLocCnt - 1; 0 <= i; i--)
                 {
                     try
                     {
@@ -288,8 +277,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     }
                 }
             }
-            DateTime now = DateTime.Now;
-            string str = now.ToString("yyyyMMdd");
+            string str = DateTime.Now.ToString("yyyyMMdd");
             string[] strArray2 = Directory.GetFiles(directoryName, "Action_*.log");
             for (int index = 0; index < strArray2.Length; index++)
             {
