@@ -27,9 +27,9 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
 
         public AppLogCtrl(string strLogFileName, bool enableLogging)
         {
-            int num = 0;
-            int num2 = 0;
-            string str2 = null;
+            int nLastBackslash = 0;
+            int nLastDot = 0;
+            string strMutexName = null;
             if (string.IsNullOrEmpty(strLogFileName))
             {
                 this.m_strLogFileName = SharedInstance.AppDataPath + @"\Action_" + DateTime.Now.ToString("yyyyMMdd") + ".log";
@@ -38,20 +38,20 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             {
                 this.m_strLogFileName = strLogFileName;
             }
-            num = this.m_strLogFileName.LastIndexOf('\\');
-            num2 = this.m_strLogFileName.LastIndexOf('.');
-            if ((0 <= num) && (0 <= num2) && (num < num2))
+            nLastBackslash = this.m_strLogFileName.LastIndexOf('\\');
+            nLastDot = this.m_strLogFileName.LastIndexOf('.');
+            if ((0 <= nLastBackslash) && (0 <= nLastDot) && (nLastBackslash < nLastDot))
             {
-                // The length num2 - num takes the text after the last backslash up to and
-                // including the dot, so "C:\x\Action_20240101.log" gives "Action_20240101.". Every
-                // instance using that file shares this mutex name.
-                str2 = this.m_strLogFileName.Substring(num + 1, num2 - num);
+                // The length nLastDot - nLastBackslash takes the text after the last backslash up
+                // to and including the dot, so "C:\x\Action_20240101.log" gives "Action_20240101.".
+                // Every instance using that file shares this mutex name.
+                strMutexName = this.m_strLogFileName.Substring(nLastBackslash + 1, nLastDot - nLastBackslash);
             }
             else
             {
                 // This fixed name is used when the path has no directory or extension, so all such
                 // instances share one mutex.
-                str2 = "ADMINCONSOLE_APPLOG_WRITE_MUTEX";
+                strMutexName = "ADMINCONSOLE_APPLOG_WRITE_MUTEX";
             }
             this.m_bLogging = enableLogging;
             // Number of Action_ files kept by InitialSettintLog.
@@ -64,7 +64,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
             // Debug lines are off by default, so WriteOldDebug and the evaluation branch of
             // WriteOld write nothing until Output_D is set.
             this.m_bOutput_D = false;
-            this.m_LogWriteMutex = new Mutex(false, str2);
+            this.m_LogWriteMutex = new Mutex(false, strMutexName);
         }
 
         private void DisposeLogWriteMutex()
@@ -117,7 +117,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 // Another holder died while owning the mutex; this thread now owns it, so the
                 // write goes on and the finally block below releases it.
             }
-            bool flag = false;
+            bool bResult = false;
             try
             {
                 // If AppendText throws, nothing needs closing; if a later line throws, the using
@@ -146,16 +146,16 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     writer.WriteLine(builder.ToString());
                     writer.Close();
                 }
-                flag = true;
+                bResult = true;
             }
             catch (UnauthorizedAccessException exception)
             {
                 Trace.WriteLine(exception.ToString());
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                flag = false;
-                Trace.WriteLine(exception2.ToString());
+                bResult = false;
+                Trace.WriteLine(exception.ToString());
             }
             finally
             {
@@ -163,7 +163,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 // fails.
                 this.m_LogWriteMutex.ReleaseMutex();
             }
-            return flag;
+            return bResult;
         }
 
         private string LogLevelToString(LogLevel level)
@@ -277,25 +277,25 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                     }
                 }
             }
-            string str = DateTime.Now.ToString("yyyyMMdd");
-            string[] strArray2 = Directory.GetFiles(directoryName, "Action_*.log");
-            for (int index = 0; index < strArray2.Length; index++)
+            string strToday = DateTime.Now.ToString("yyyyMMdd");
+            string[] logFiles = Directory.GetFiles(directoryName, "Action_*.log");
+            for (int index = 0; index < logFiles.Length; index++)
             {
-                string path = strArray2[index];
-                string str3 = Path.GetFileName(path).Replace("Action_", "");
-                str3 = str3.Replace(".log", "");
+                string path = logFiles[index];
+                string strDate = Path.GetFileName(path).Replace("Action_", "");
+                strDate = strDate.Replace(".log", "");
                 // Ordinal-style comparison of yyyyMMdd strings works as a date test, and today's
                 // file is never zipped.
-                if (0 < string.Compare(str, str3))
+                if (0 < string.Compare(strToday, strDate))
                 {
                     // The zip is saved under the log path with its extension removed; inside the
                     // archive the entry is named by the date alone.
-                    string fileNameWithoutExtension = Path.Combine(Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path));
-                    using (ZipFile file = new ZipFile())
+                    string zipFileName = Path.Combine(Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path));
+                    using (ZipFile zip = new ZipFile())
                     {
-                        file.Password = SaCommonDefine.ZipPassActionLog;
-                        file.AddFile(path, str3);
-                        file.Save(fileNameWithoutExtension);
+                        zip.Password = SaCommonDefine.ZipPassActionLog;
+                        zip.AddFile(path, strDate);
+                        zip.Save(zipFileName);
                     }
                     try
                     {
@@ -303,10 +303,10 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                         // exception leaves this method and the remaining files are not processed.
                         File.Delete(path);
                     }
-                    catch (Exception exception2)
+                    catch (Exception exception)
                     {
                         string empty = string.Empty;
-                        this.Write(LogLevel.Error, empty, empty, "操作ログ出力", "AppLogCtrl::InitialSettintLog()", "過去ファイルの削除", exception2.Message, empty);
+                        this.Write(LogLevel.Error, empty, empty, "操作ログ出力", "AppLogCtrl::InitialSettintLog()", "過去ファイルの削除", exception.Message, empty);
                     }
                 }
             }
