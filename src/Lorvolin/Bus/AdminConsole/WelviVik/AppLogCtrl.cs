@@ -289,7 +289,7 @@ namespace Lorvolin.Bus.AdminConsole.WelviVik
                 if (0 < string.Compare(strToday, strDate))
                 {
                     // The zip is saved under the log path with its extension removed; inside the
-                    // archive the entry is named by the date alone.
+                    // archive the log keeps its name, in a folder named by the date.
                     string zipFileName = Path.Combine(Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path));
                     using (ZipFile zip = new ZipFile())
                     {
